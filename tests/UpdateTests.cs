@@ -1,0 +1,38 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace vmlook.Tests
+{
+    /// <summary>The update check and the daily information (J10, J11).</summary>
+    public class UpdateTests
+    {
+        private readonly main form = new main();
+
+        private static string Xml(string name, string body)
+        {
+            Directory.CreateDirectory(Host.Root);
+            string path = Path.Combine(Host.Root, name);
+            File.WriteAllText(path, body);
+            return new Uri(path).AbsoluteUri;
+        }
+
+        [Fact]
+        public void Update_check_reads_the_first_version_or_tells_why_not()
+        {
+            Assert.Equal("2.0.0", Host.Call(form, "GetTheLastUpdateTime", Xml("a.xml", "<Update><Other/><CanVerson Verson=\"2.0.0\"/><CanVerson Verson=\"3.0.0\"/></Update>")));
+            Assert.Equal("这服务器上未找到更新信息！请到官网上了解详细！", Host.Call(form, "GetTheLastUpdateTime", Xml("b.xml", "<Update><Infor Verson=\"x\"/></Update>")));
+            Assert.Equal("服务器连接失败，请确认网络连接后再试！", Host.Call(form, "GetTheLastUpdateTime", Xml("c.xml", "") + "-missing"));
+        }
+
+        [Fact]
+        public void Daily_information_is_the_last_Infor_entry()
+        {
+            Assert.Equal("second", Host.Call(form, "Getinfor", Xml("d.xml", "<Update><Infor Verson=\"first\"/><Infor Verson=\"second\"/></Update>")));
+            string none = Xml("e.xml", "<Update><CanVerson Verson=\"2.0.0\"/></Update>");
+            Assert.Equal(none, Host.Call(form, "Getinfor", none));
+            string missing = none + "-missing";
+            Assert.NotEqual(missing, Host.Call(form, "Getinfor", missing));
+        }
+    }
+}
