@@ -111,6 +111,7 @@ namespace DevComponents.DotNetBar
         private const int TabWidth = 50;
         private BubbleBarTab selectedTab;
         private readonly ToolTip tip = new ToolTip();
+        private BubbleButton hovered;
 
         public BubbleBar()
         {
@@ -201,8 +202,17 @@ namespace DevComponents.DotNetBar
         {
             base.OnMouseMove(e);
             BubbleButton button = ButtonAt(e.Location);
-            string text = button == null ? "" : button.TooltipText;
-            if (tip.GetToolTip(this) != text) tip.SetToolTip(this, text);
+            if (button == hovered) return;
+            hovered = button;
+            if (button == null) tip.Hide(this);
+            else tip.Show(button.TooltipText, this, e.X, Height);
+        }
+
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            base.OnMouseLeave(e);
+            hovered = null;
+            tip.Hide(this);
         }
     }
 
@@ -235,6 +245,13 @@ namespace DevComponents.DotNetBar
                 Height = value ? ExpandedBounds.Height : TitleHeight;
                 if (ExpandedChanged != null) ExpandedChanged(this, new ExpandedChangeEventArgs());
             }
+        }
+
+        // The form's automatic scaling scales the panel and its children; the expanded height follows.
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            ExpandedBounds = new Rectangle(ExpandedBounds.Location, new Size(ExpandedBounds.Width, (int)(ExpandedBounds.Height * factor.Height)));
         }
 
         protected override void OnPaint(PaintEventArgs e)
