@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Xunit;
 
 namespace vmlook.Tests
@@ -26,13 +27,15 @@ namespace vmlook.Tests
         }
 
         [Fact]
-        public void Daily_information_is_the_last_Infor_entry()
+        public void Daily_information_is_the_last_Infor_entry_and_a_second_click_meanwhile_is_refused()
         {
             Assert.Equal("second", Host.Call(form, "Getinfor", Xml("d.xml", "<Update><Infor Verson=\"first\"/><Infor Verson=\"second\"/></Update>")));
             string none = Xml("e.xml", "<Update><CanVerson Verson=\"2.0.0\"/></Update>");
             Assert.Equal(none, Host.Call(form, "Getinfor", none));
             string missing = none + "-missing";
             Assert.NotEqual(missing, Host.Call(form, "Getinfor", missing));
+            typeof(main).GetField("isinfor", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, true);
+            Assert.Equal(new[] { "" }, Host.Answer(() => Host.Click(form, "bubbleButton5_Click")));
         }
     }
 }
