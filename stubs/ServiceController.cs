@@ -35,10 +35,17 @@ namespace System.ServiceProcess
             }
         }
 
+        // A new state is written aside and renamed over the file, so no reader sees it half written.
         public ServiceControllerStatus Status
         {
             get { return (ServiceControllerStatus)Enum.Parse(typeof(ServiceControllerStatus), File.ReadAllText(StateFile).Trim()); }
-            private set { File.WriteAllText(StateFile, value.ToString()); }
+            private set
+            {
+                string aside = Path.Combine(Folder, ".new", ServiceName);
+                Directory.CreateDirectory(Path.GetDirectoryName(aside));
+                File.WriteAllText(aside, value.ToString());
+                File.Replace(aside, StateFile, null);
+            }
         }
 
         public static ServiceController[] GetServices()

@@ -147,7 +147,6 @@ namespace vmlook.Tests
         {
             string exe = Path.Combine(Root, "vmware");
             if (!File.Exists(exe)) File.Copy("/bin/sleep", exe);
-            Process.Start("chmod", "+x " + exe).WaitForExit();
             return Process.Start(exe, "60");
         }
     }

@@ -86,9 +86,12 @@ namespace vmlook.Tests
         [Fact]
         public void Smart_mode_starts_the_ticked_services_while_vmware_runs_and_stops_all_after()
         {
-            Process vmware = Host.Vmware();
             main form = Host.Start(Host.Defaults.Replace("smart=1", "smart=0"));
             CheckBox smart = Host.Get<CheckBox>(form, "checkBox6");
+            // In the tray, as smart mode mostly runs: the smart thread's progress steps then draw
+            // nothing, which under Mono they would do from that thread.
+            Host.Click(form, "bubbleButton2_Click");
+            Process vmware = Host.Vmware();
             try
             {
                 Assert.True(smart.Checked);
@@ -98,6 +101,7 @@ namespace vmlook.Tests
             }
             finally
             {
+                if (!vmware.HasExited) vmware.Kill();
                 smart.Checked = false;
                 Host.Until(() => false, 2);
             }
