@@ -20,7 +20,8 @@ namespace vmlook.Tests
     public static class Host
     {
         public static readonly string[] Names = { "VMAuthdService", "VMnetDHCP", "VMware NAT Service", "VMUSBArbService" };
-        public const string Defaults = "[systemseting]\ntopmost=1\nshowtip=0\ngeneraloutward=1\nalwaysbreak=1\n[individuation]\nbackcolor=SkyBlue\nforecolor=Black\n[messageseting]\nshowstart=0\nshowclose=0\n[smartmode]\nsmart=1\n";
+        /// <summary>The seting.ini that ships beside the exe.</summary>
+        public static readonly string Defaults = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seting.ini"));
         public static readonly string Root = Path.Combine(Path.GetTempPath(), "vmlook-tests-" + Process.GetCurrentProcess().Id);
         public static readonly string ServiceDir = Path.Combine(Root, "services");
         public static readonly string Ini = Path.Combine(Application.StartupPath, "seting.ini");
@@ -61,7 +62,12 @@ namespace vmlook.Tests
         /// does, which runs Form1_Load. Mono's Show would run it again when Form1_Load recreates
         /// the handle.
         /// </summary>
-        public static main Start(string ini = Defaults)
+        public static main Start()
+        {
+            return Start(Defaults);
+        }
+
+        public static main Start(string ini)
         {
             Stop();
             if (ini != null) File.WriteAllText(Ini, ini);

@@ -121,14 +121,14 @@ namespace vmlook.Tests
         }
 
         [Fact]
-        public void Restore_defaults_resets_the_menus_and_seting_ini()
+        public void Restore_defaults_resets_the_menus_and_seting_ini_to_the_shipped_one()
         {
             main form = Host.Start(Host.Defaults.Replace("showstart=0", "showstart=2").Replace("showclose=0", "showclose=1"));
             foreach (string item in new[] { "前端显示aToolStripMenuItem", "传统外观cToolStripMenuItem", "持续刷新监视kToolStripMenuItem" })
                 Host.Get<ToolStripMenuItem>(form, item).Checked = true;
             Host.Get<ToolStripMenuItem>(form, "显示说明信息sToolStripMenuItem").Checked = false;
             Assert.Equal(new[] { "操作完成" }, Host.Answer(() => Host.Click(form, "回复默认设置dToolStripMenuItem_Click")));
-            Assert.Equal(Host.Defaults, string.Join("\n", System.IO.File.ReadAllLines(Host.Ini)) + "\n");
+            Assert.Equal(Host.Defaults.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries), System.IO.File.ReadAllLines(Host.Ini));
             Assert.False(form.TopMost);
             Assert.Equal(FormBorderStyle.None, form.FormBorderStyle);
             Assert.True(Host.Get<ToolStripMenuItem>(form, "显示报告让ToolStripMenuItem").Checked);
