@@ -25,14 +25,12 @@ namespace vmlook.Tests
         public static readonly string Root = Path.Combine(Path.GetTempPath(), "vmlook-tests-" + Process.GetCurrentProcess().Id);
         public static readonly string ServiceDir = Path.Combine(Root, "services");
         public static readonly string Ini = Path.Combine(Application.StartupPath, "seting.ini");
-        public static readonly string Stubs;
 
         static Host()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(dir, "stubs", "cmd.exe"))) dir = Path.GetDirectoryName(dir);
-            Stubs = Path.Combine(dir, "stubs");
-            Environment.SetEnvironmentVariable("PATH", Stubs + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(dir, "stubs") + ":" + Environment.GetEnvironmentVariable("PATH"));
             Environment.SetEnvironmentVariable("SERVICE_STATE_DIR", ServiceDir);
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Root, "registry"));
             Directory.CreateDirectory(Path.Combine(Root, "registry/LocalMachine/software/microsoft/windows/currentversion/run"));
