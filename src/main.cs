@@ -827,6 +827,7 @@ namespace vmlook
                 // DTDs.
                 xmlDoc.XmlResolver = null;
                 xmlDoc.Load(objStream);
+                objStream.Close();
                 XmlNode xmlNode = xmlDoc.SelectSingleNode("Update");
                 foreach (XmlNode xmlNodeChild in xmlNode)
                 {
@@ -861,6 +862,7 @@ namespace vmlook
                 XmlDocument xmlDoc = new XmlDocument();
                 xmlDoc.XmlResolver = null;
                 xmlDoc.Load(objStream);
+                objStream.Close();
                 XmlNode xmlNode = xmlDoc.SelectSingleNode("Update");
                 foreach (XmlNode xmlNodeChild in xmlNode)
                 {

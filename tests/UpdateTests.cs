@@ -1,6 +1,10 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.Threading;
 using Xunit;
 
 namespace vmlook.Tests
@@ -36,6 +40,38 @@ namespace vmlook.Tests
             Assert.NotEqual(missing, Host.Call(form, "Getinfor", missing));
             typeof(main).GetField("isinfor", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, true);
             Assert.Equal(new[] { "" }, Host.Answer(() => Host.Click(form, "bubbleButton5_Click")));
+        }
+
+        [Fact]
+        public void Every_request_in_a_row_to_one_server_is_answered()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string site = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            using (var server = new HttpListener())
+            {
+                server.Prefixes.Add(site);
+                server.Start();
+                new Thread(() =>
+                {
+                    byte[] body = Encoding.UTF8.GetBytes("<Update><CanVerson Verson=\"2.0.0\"/><Infor Verson=\"news\"/></Update>");
+                    while (server.IsListening)
+                    {
+                        HttpListenerContext context;
+                        try { context = server.GetContext(); } catch (Exception) { return; }
+                        // Answered as the update server stand-in answers (HTTP/1.0, a length):
+                        // the runtime then frees the connection only when the stream is closed.
+                        context.Response.KeepAlive = false;
+                        context.Response.ContentLength64 = body.Length;
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                        context.Response.Close();
+                    }
+                }) { IsBackground = true }.Start();
+                Assert.Equal("2.0.0", Host.Call(form, "GetTheLastUpdateTime", site));
+                Assert.Equal("2.0.0", Host.Call(form, "GetTheLastUpdateTime", site));
+                Assert.Equal("news", Host.Call(form, "Getinfor", site));
+            }
         }
     }
 }
