@@ -683,7 +683,7 @@ namespace vmlook
             if (xx.InvokeRequired)//这时候是线程访问控件
             {
                 ThreadSafe showprogress = new ThreadSafe(Ck);
-                this.Invoke(showprogress, new object[] { xx, cb }); //这样Ck（label xx, checkbox cb）就可以再次执行，但这时候是通过主线程执行的 
+                xx.Invoke(showprogress, new object[] { xx, cb }); //这样Ck（label xx, checkbox cb）就可以再次执行，但这时候是通过主线程执行的 
             }
             else
             {

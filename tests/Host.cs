@@ -65,11 +65,13 @@ namespace vmlook.Tests
             return Start(Defaults);
         }
 
-        public static main Start(string ini)
+        /// <summary>load, if given, runs after Form1_Load, within the window's Load.</summary>
+        public static main Start(string ini, EventHandler load = null)
         {
             Stop();
             if (ini != null) File.WriteAllText(Ini, ini);
             started = new main();
+            if (load != null) started.Load += load;
             started.Visible = true;
             return started;
         }

@@ -109,6 +109,25 @@ namespace vmlook.Tests
         }
 
         [Fact]
+        public void Smart_mode_saved_survives_a_slow_start_and_marks_the_stopped_services()
+        {
+            Host.Services("Running", "Running", "Running", "Running");
+            // The smart thread sets the labels while the window is still in its Load.
+            main form = Host.Start(Host.Defaults.Replace("smart=1", "smart=0"), delegate { System.Threading.Thread.Sleep(2000); });
+            CheckBox smart = Host.Get<CheckBox>(form, "checkBox6");
+            try
+            {
+                Assert.True(Host.Until(() => new[] { "label5", "label6", "label7", "label8" }.All(l => Host.Get<Label>(form, l).Text == "挂起状态！")));
+                Assert.Equal(new[] { "Stopped", "Stopped", "Stopped", "Stopped" }, Host.States());
+            }
+            finally
+            {
+                smart.Checked = false;
+                Host.Until(() => false, 2);
+            }
+        }
+
+        [Fact]
         public void Services_window_lists_every_service_and_starts_or_stops_the_selected_one()
         {
             main form = Host.Start();
