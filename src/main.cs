@@ -372,8 +372,8 @@ namespace vmlook
                 {
                     持续刷新监视kToolStripMenuItem.Checked = true;//菜单栏check属性设置为真
                 }
-                BackColor = Color.FromName(mi.IniReadValue("individuation", "backcolor", Application.StartupPath + "\\seting.ini"));
-                ForeColor = Color.FromName(mi.IniReadValue("individuation", "forecolor", Application.StartupPath + "\\seting.ini"));
+                BackColor = ColorTranslator.FromHtml(mi.IniReadValue("individuation", "backcolor", Application.StartupPath + "\\seting.ini"));
+                ForeColor = ColorTranslator.FromHtml(mi.IniReadValue("individuation", "forecolor", Application.StartupPath + "\\seting.ini"));
                 switch (mi.IniReadValue("messageseting", "showclose", Application.StartupPath + "\\seting.ini"))
                 {
                     case "1":
@@ -411,17 +411,19 @@ namespace vmlook
             // They must not be disposed while the timers run.
             graphics_cpu = Graphics.FromHwnd(panel2.Handle);//新建一块画布
             graphics_ram = Graphics.FromHwnd(panel3.Handle);//新建一块画布
-            RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+            RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");
             string[] nameKeys;
-            // OpenSubKey returns null when the Run key cannot be opened with write access, and
-            // this line then throws.
+            // The Run key is opened for reading only, which needs no administrator rights.
             nameKeys = key.GetValueNames();
+            key.Close();
             foreach (string a in nameKeys)
             {
                 // The value name must match the one 开机自启动oToolStripMenuItem_CheckedChanged writes.
                 if (a == "Vm服务管理器")
                 {
+                    ismi = true;
                     开机自启动oToolStripMenuItem.Checked = true;
+                    ismi = false;
                     break;
                 }
             }
@@ -748,8 +750,7 @@ namespace vmlook
         }
         public void myThread1()
         {
-            // This is an ordinal string compare, not a numeric version compare. "1.10" sorts
-            // before "1.9".
+            // The versions are compared part by part as numbers, so "1.10" is newer than "1.9".
             string localver = Application.ProductVersion;
             string ver = (GetTheLastUpdateTime("http://updates.example/items/AutoUpdater.xml"));
             // The error text doubles as a status code, so these strings must match the ones
@@ -769,7 +770,7 @@ namespace vmlook
                     Process.Start("http://download.example/update.html");
                 }
             }
-            else if (localver.CompareTo(ver) < 0)
+            else if (new Version(localver).CompareTo(new Version(ver)) < 0)
             {
                 if (MessageBox.Show("检查到新版本，是否接入下载链接？", "Update", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
@@ -1028,7 +1029,7 @@ namespace vmlook
 
         private void 开机自启动oToolStripMenuItem_CheckedChanged(object sender, EventArgs e)
         {
-
+            if (ismi == true) return;
             RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
             // DeleteValue with throwOnMissing true throws if the entry is absent. The whole
             // handler writes under HKLM, which needs administrator rights.
@@ -1045,7 +1046,10 @@ namespace vmlook
                 string mypath = Application.ExecutablePath;
                 key.SetValue("Vm服务管理器", mypath);
             }
-            key.Close();
+            if (key != null)
+            {
+                key.Close();
+            }
 
         }
 
@@ -1071,7 +1075,7 @@ namespace vmlook
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
                 this.ForeColor = colorDialog1.Color;
-                mi.IniWriteValue("individuation", "forecolor", colorDialog1.Color.Name, Application.StartupPath + "\\seting.ini");
+                mi.IniWriteValue("individuation", "forecolor", ColorTranslator.ToHtml(colorDialog1.Color), Application.StartupPath + "\\seting.ini");
             }
         }
 
@@ -1080,7 +1084,7 @@ namespace vmlook
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
                 this.BackColor = colorDialog1.Color;
-                mi.IniWriteValue("individuation", "backcolor", colorDialog1.Color.Name, Application.StartupPath + "\\seting.ini");
+                mi.IniWriteValue("individuation", "backcolor", ColorTranslator.ToHtml(colorDialog1.Color), Application.StartupPath + "\\seting.ini");
             }
         }
 
@@ -1525,8 +1529,12 @@ namespace vmlook
                 mi.IniWriteValue("individuation", "backcolor", "SkyBlue", Application.StartupPath + "\\seting.ini");
                 mi.IniWriteValue("messageseting", "showstart", "0", Application.StartupPath + "\\seting.ini");
                 显示报告让ToolStripMenuItem.Checked = true;
+                直接接入高级监视ToolStripMenuItem.Checked = false;
+                不显示报告并不作处理ToolStripMenuItem.Checked = false;
                 mi.IniWriteValue("messageseting", "showclose", "0", Application.StartupPath + "\\seting.ini");
                 让我选择ToolStripMenuItem.Checked = true;
+                直接允许关闭系统ToolStripMenuItem.Checked = false;
+                直接拦截关机请求ToolStripMenuItem.Checked = false;
                 checkBox6.Checked = false;
                 MessageBox.Show("操作成功\n   设置已经还原的初始状态。", "操作完成", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

@@ -162,6 +162,23 @@ namespace vmlook.Tests
         }
 
         [Fact]
+        public void A_picked_colour_is_kept_and_applied_again_at_the_next_start()
+        {
+            main form = Host.Start();
+            Color picked = Color.FromArgb(255, 255, 128);
+            Host.Get<ColorDialog>(form, "colorDialog1").Color = picked;
+            Timer ok = new Timer { Interval = 100 };
+            ok.Tick += delegate { foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) dialog.DialogResult = DialogResult.OK; };
+            ok.Start();
+            Host.Click(form, "背景颜色ToolStripMenuItem1_Click");
+            Host.Click(form, "背景颜色ToolStripMenuItem_Click");
+            ok.Dispose();
+            form = Host.Start(null);
+            Assert.Equal(picked.ToArgb(), form.BackColor.ToArgb());
+            Assert.Equal(picked.ToArgb(), form.ForeColor.ToArgb());
+        }
+
+        [Fact]
         public void Opacity_items_are_exclusive()
         {
             main form = Host.Start();
