@@ -184,20 +184,20 @@ namespace vmlook
             string myreturn = "读取失败";
             try
             {
-                string[] instnaceNames = performanceCounterCategory.GetInstanceNames();//把这些实例的名称返回成字符串数组
-                foreach (string instnaceName in instnaceNames)//轮询
+                string[] instanceNames = performanceCounterCategory.GetInstanceNames();//把这些实例的名称返回成字符串数组
+                foreach (string instanceName in instanceNames)//轮询
                 {
                     // "ID Process" maps each instance name to a pid. Instance names repeat with
                     // "#n" suffixes for processes sharing an exe name, so matching by pid is the
                     // only way to find the right one.
-                    using (PerformanceCounter performanceCounter = new PerformanceCounter("Process", "ID Process", instnaceName, true))//对于这个config，进行下面的设置
+                    using (PerformanceCounter performanceCounter = new PerformanceCounter("Process", "ID Process", instanceName, true))//对于这个config，进行下面的设置
                     {
                         int cur_pid = (int)performanceCounter.RawValue;//获取进程的id
                         if (cur_pid == pid)//比较进程id是否相等
                         {
                             // There is no break here, so the last matching instance wins and every
                             // instance is still queried.
-                            myreturn = instnaceName;//有的话记录实例名字
+                            myreturn = instanceName;//有的话记录实例名字
                         }
                     }
                 }
