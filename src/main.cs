@@ -752,9 +752,9 @@ namespace vmlook
         {
             // The versions are compared part by part as numbers, so "1.10" is newer than "1.9".
             string localver = Application.ProductVersion;
-            string ver = (GetTheLastUpdateTime("http://updates.example/items/AutoUpdater.xml"));
+            string ver = (GetTheLastVersion("http://updates.example/items/AutoUpdater.xml"));
             // The error text doubles as a status code, so these strings must match the ones
-            // GetTheLastUpdateTime returns exactly.
+            // GetTheLastVersion returns exactly.
             if (ver == "服务器连接失败，请确认网络连接后再试！")
             {
                 if (MessageBox.Show("未能成功连接服务器，如果您的网络正常\n   请到官方地址获取更新！！", "Update", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
@@ -814,7 +814,7 @@ namespace vmlook
                 MessageBox.Show("信息获取正在进行中。\n      请稍候再试！", "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
-        private string GetTheLastUpdateTime(string Dir)
+        private string GetTheLastVersion(string Dir)
         {
             #region 读取Xml
             string s = "";
@@ -1070,7 +1070,7 @@ namespace vmlook
 
         }
 
-        private void 背景颜色ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 字体颜色ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
@@ -1079,7 +1079,7 @@ namespace vmlook
             }
         }
 
-        private void 背景颜色ToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void 背景颜色ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
@@ -1314,7 +1314,7 @@ namespace vmlook
         bool aut = false;
         bool Myexist = false;
 
-        private void timer1_Tick(object sender, EventArgs e)
+        private void timer_draw_Tick(object sender, EventArgs e)
         {
             try
             {
@@ -1986,7 +1986,7 @@ namespace vmlook
             this.字体颜色ToolStripMenuItem.Name = "字体颜色ToolStripMenuItem";
             this.字体颜色ToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
             this.字体颜色ToolStripMenuItem.Text = "字体颜色";
-            this.字体颜色ToolStripMenuItem.Click += new System.EventHandler(this.背景颜色ToolStripMenuItem_Click);
+            this.字体颜色ToolStripMenuItem.Click += new System.EventHandler(this.字体颜色ToolStripMenuItem_Click);
             // 
             // 透明度ToolStripMenuItem
             // 
@@ -2058,7 +2058,7 @@ namespace vmlook
             this.背景颜色ToolStripMenuItem.Name = "背景颜色ToolStripMenuItem";
             this.背景颜色ToolStripMenuItem.Size = new System.Drawing.Size(124, 22);
             this.背景颜色ToolStripMenuItem.Text = "背景颜色";
-            this.背景颜色ToolStripMenuItem.Click += new System.EventHandler(this.背景颜色ToolStripMenuItem1_Click);
+            this.背景颜色ToolStripMenuItem.Click += new System.EventHandler(this.背景颜色ToolStripMenuItem_Click);
             // 
             // 系统检测ToolStripMenuItem
             // 
@@ -2853,7 +2853,7 @@ namespace vmlook
             // timer_draw
             // 
             this.timer_draw.Interval = 1000;
-            this.timer_draw.Tick += new System.EventHandler(this.timer1_Tick);
+            this.timer_draw.Tick += new System.EventHandler(this.timer_draw_Tick);
             // 
             // bubbleButton6
             // 

@@ -170,8 +170,8 @@ namespace vmlook.Tests
             Timer ok = new Timer { Interval = 100 };
             ok.Tick += delegate { foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) dialog.DialogResult = DialogResult.OK; };
             ok.Start();
-            Host.Click(form, "背景颜色ToolStripMenuItem1_Click");
             Host.Click(form, "背景颜色ToolStripMenuItem_Click");
+            Host.Click(form, "字体颜色ToolStripMenuItem_Click");
             ok.Dispose();
             form = Host.Start(null);
             Assert.Equal(picked.ToArgb(), form.BackColor.ToArgb());

@@ -25,9 +25,9 @@ namespace vmlook.Tests
         [Fact]
         public void Update_check_reads_the_first_version_or_tells_why_not()
         {
-            Assert.Equal("2.0.0", Host.Call(form, "GetTheLastUpdateTime", Xml("a.xml", "<Update><Other/><CanVerson Verson=\"2.0.0\"/><CanVerson Verson=\"3.0.0\"/></Update>")));
-            Assert.Equal("这服务器上未找到更新信息！请到官网上了解详细！", Host.Call(form, "GetTheLastUpdateTime", Xml("b.xml", "<Update><Infor Verson=\"x\"/></Update>")));
-            Assert.Equal("服务器连接失败，请确认网络连接后再试！", Host.Call(form, "GetTheLastUpdateTime", Xml("c.xml", "") + "-missing"));
+            Assert.Equal("2.0.0", Host.Call(form, "GetTheLastVersion", Xml("a.xml", "<Update><Other/><CanVerson Verson=\"2.0.0\"/><CanVerson Verson=\"3.0.0\"/></Update>")));
+            Assert.Equal("这服务器上未找到更新信息！请到官网上了解详细！", Host.Call(form, "GetTheLastVersion", Xml("b.xml", "<Update><Infor Verson=\"x\"/></Update>")));
+            Assert.Equal("服务器连接失败，请确认网络连接后再试！", Host.Call(form, "GetTheLastVersion", Xml("c.xml", "") + "-missing"));
         }
 
         [Fact]
@@ -68,8 +68,8 @@ namespace vmlook.Tests
                         context.Response.Close();
                     }
                 }) { IsBackground = true }.Start();
-                Assert.Equal("2.0.0", Host.Call(form, "GetTheLastUpdateTime", site));
-                Assert.Equal("2.0.0", Host.Call(form, "GetTheLastUpdateTime", site));
+                Assert.Equal("2.0.0", Host.Call(form, "GetTheLastVersion", site));
+                Assert.Equal("2.0.0", Host.Call(form, "GetTheLastVersion", site));
                 Assert.Equal("news", Host.Call(form, "Getinfor", site));
             }
         }
