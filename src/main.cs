@@ -73,7 +73,7 @@ namespace vmlook
         private ToolStripMenuItem 显示主窗体sToolStripMenuItem;
         private ToolStripMenuItem 关于wToolStripMenuItem;
 
-        private Panel z;
+        private Panel panel_monitor;
 
 
         private BubbleButton bubbleButton3;
@@ -739,7 +739,7 @@ namespace vmlook
 
         private void 关于gToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            abaot ab = new abaot();
+            about ab = new about();
             ab.ShowDialog();
         }
 
@@ -1185,7 +1185,7 @@ namespace vmlook
 
         private void 关于wToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            abaot ab = new abaot();
+            about ab = new about();
             ab.Show();
         }
 
@@ -1229,7 +1229,7 @@ namespace vmlook
         {
             if (bubbleBarTab1.IsSelected == true)
             {
-                this.z.Visible = true;
+                this.panel_monitor.Visible = true;
                 if (timer_vm.Enabled == false)
                     timer_vm.Enabled = true;
                 // This redraws the last curve once when returning to the tab, unless drawing was
@@ -1271,7 +1271,7 @@ namespace vmlook
             }
             if (bubbleBarTab2.IsSelected == true)
             {
-                this.z.Visible = false;
+                this.panel_monitor.Visible = false;
                 // With continuous monitoring off, leaving the monitor tab stops both timers.
                 if (持续刷新监视kToolStripMenuItem.Checked == false)
                 {
@@ -1788,7 +1788,7 @@ namespace vmlook
             this.bubbleButton3 = new DevComponents.DotNetBar.BubbleButton();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.colorDialog1 = new System.Windows.Forms.ColorDialog();
-            this.z = new System.Windows.Forms.Panel();
+            this.panel_monitor = new System.Windows.Forms.Panel();
             this.label_sr1 = new System.Windows.Forms.Label();
             this.label_sc1 = new System.Windows.Forms.Label();
             this.expandablePanel1 = new DevComponents.DotNetBar.ExpandablePanel();
@@ -1815,7 +1815,7 @@ namespace vmlook
             this.contextMenuStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.bubbleBar1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            this.z.SuspendLayout();
+            this.panel_monitor.SuspendLayout();
             this.expandablePanel1.SuspendLayout();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.performanceCounter_cpu)).BeginInit();
@@ -2628,22 +2628,22 @@ namespace vmlook
             this.pictureBox1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
             this.pictureBox1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
             // 
-            // z
+            // panel_monitor
             // 
-            this.z.Controls.Add(this.label_sr1);
-            this.z.Controls.Add(this.label_sr2);
-            this.z.Controls.Add(this.label_sc1);
-            this.z.Controls.Add(this.label_sc2);
-            this.z.Controls.Add(this.expandablePanel1);
-            this.z.Controls.Add(this.panel3);
-            this.z.Controls.Add(this.panel2);
-            this.z.Controls.Add(this.listView1);
-            this.z.ForeColor = System.Drawing.SystemColors.ActiveCaption;
-            this.z.Location = new System.Drawing.Point(0, 49);
-            this.z.Name = "z";
-            this.z.Size = new System.Drawing.Size(227, 239);
-            this.z.TabIndex = 19;
-            this.z.Visible = false;
+            this.panel_monitor.Controls.Add(this.label_sr1);
+            this.panel_monitor.Controls.Add(this.label_sr2);
+            this.panel_monitor.Controls.Add(this.label_sc1);
+            this.panel_monitor.Controls.Add(this.label_sc2);
+            this.panel_monitor.Controls.Add(this.expandablePanel1);
+            this.panel_monitor.Controls.Add(this.panel3);
+            this.panel_monitor.Controls.Add(this.panel2);
+            this.panel_monitor.Controls.Add(this.listView1);
+            this.panel_monitor.ForeColor = System.Drawing.SystemColors.ActiveCaption;
+            this.panel_monitor.Location = new System.Drawing.Point(0, 49);
+            this.panel_monitor.Name = "panel_monitor";
+            this.panel_monitor.Size = new System.Drawing.Size(227, 239);
+            this.panel_monitor.TabIndex = 19;
+            this.panel_monitor.Visible = false;
             // 
             // label_sr1
             // 
@@ -2873,7 +2873,7 @@ namespace vmlook
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.SkyBlue;
             this.ClientSize = new System.Drawing.Size(227, 309);
-            this.Controls.Add(this.z);
+            this.Controls.Add(this.panel_monitor);
             this.Controls.Add(this.checkBox6);
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.bubbleBar1);
@@ -2906,8 +2906,8 @@ namespace vmlook
             this.contextMenuStrip1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.bubbleBar1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-            this.z.ResumeLayout(false);
-            this.z.PerformLayout();
+            this.panel_monitor.ResumeLayout(false);
+            this.panel_monitor.PerformLayout();
             this.expandablePanel1.ResumeLayout(false);
             this.expandablePanel1.PerformLayout();
             this.groupBox1.ResumeLayout(false);

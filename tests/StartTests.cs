@@ -77,12 +77,12 @@ namespace vmlook.Tests
                 Assert.Equal(new[] { "提示" }, Host.Answer(() => Host.Call(form, "listView1_MouseDown", form, null)));
                 BubbleBar bar = Host.Get<BubbleBar>(form, "bubbleBar1");
                 bar.SelectedTab = Host.Get<BubbleBarTab>(form, "bubbleBarTab2");
-                Assert.True(Host.Get<Panel>(form, "z").Visible);
+                Assert.True(Host.Get<Panel>(form, "panel_monitor").Visible);
                 Assert.True(Host.Get<Timer>(form, "timer_vm").Enabled);
                 Assert.Contains(vmware.Id.ToString(), list.Items.Cast<ListViewItem>().Select(i => i.Text));
                 Assert.All(list.Items.Cast<ListViewItem>(), i => Assert.Contains(i.SubItems[1].Text, form.vmPros_str));
                 bar.SelectedTab = Host.Get<BubbleBarTab>(form, "bubbleBarTab1");
-                Assert.False(Host.Get<Panel>(form, "z").Visible);
+                Assert.False(Host.Get<Panel>(form, "panel_monitor").Visible);
                 Assert.False(Host.Get<Timer>(form, "timer_vm").Enabled);
             }
             finally
@@ -115,9 +115,9 @@ namespace vmlook.Tests
         {
             main form = Host.Start();
             Host.Click(form, "关于wToolStripMenuItem_Click");
-            abaot about = Host.Opened<abaot>();
-            Assert.Equal("VmLook\n版本：1.0.0", Host.Get<Label>(about, "label1").Text);
-            about.Close();
+            about dialog = Host.Opened<about>();
+            Assert.Equal("VmLook\n版本：1.0.0", Host.Get<Label>(dialog, "label1").Text);
+            dialog.Close();
         }
 
         [Fact]

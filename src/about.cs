@@ -5,11 +5,11 @@ namespace vmlook
     /// <summary>
     /// The About dialog: the program's name and version, and a button that closes it.
     /// </summary>
-    public class abaot : System.Windows.Forms.Form
+    public class about : System.Windows.Forms.Form
     {
         private System.Windows.Forms.Label label1;//程序名与版本
         private System.Windows.Forms.Button button1;//关闭
-        public abaot()
+        public about()
         {
             InitializeComponent();
             label1.Text = "VmLook\n版本：" + Application.ProductVersion;
@@ -41,7 +41,7 @@ namespace vmlook
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
-            // abaot
+            // about
             // 
             this.AcceptButton = this.button1;
             this.ClientSize = new System.Drawing.Size(200, 91);
@@ -50,7 +50,7 @@ namespace vmlook
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "abaot";
+            this.Name = "about";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "关于";
             this.ResumeLayout(false);
