@@ -274,8 +274,7 @@ namespace vmlook
             bool Sv_NAT = false;
             bool Sv_Usb = false;
 
-            ServiceController[] ServiceName = ServiceController.GetServices();//用其他变量接收系统提供的Serivce控制1类
-            foreach (ServiceController s in ServiceName)//轮询返回的那个数组
+            foreach (ServiceController s in ServiceController.GetServices())//轮询系统提供的服务
             {
 
                 switch (s.ServiceName)
@@ -315,16 +314,14 @@ namespace vmlook
                 // does neither. Remove drops the trailing comma left by the concatenation.
                 if (mi.IniReadValue("messageseting", "showstart", Application.StartupPath + "\\seting.ini") == "0" && MessageBox.Show("检查中发现" + mystr.Remove(mystr.Length - 1, 1) + "服务不存在！\n您可能没有安装VMware Workstation，或者版本过低！这可能导致部分功能无法实现！\n但您仍然可以直接使用系统监视的全部功能！\n   是否现在就接入到系统监视", "启动成功！", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
-                    Thread moni_t;
-                    moni_t = new Thread(newmonitor);
+                    Thread moni_t = new Thread(newmonitor);
                     // monitor is a Form shown with ShowDialog on this thread, which requires STA.
                     moni_t.SetApartmentState(ApartmentState.STA);  //将示例变为单线程模式
                     moni_t.Start();
                 }
                 if (mi.IniReadValue("messageseting", "showstart", Application.StartupPath + "\\seting.ini") == "1")//直接接入系统监视
                 {
-                    Thread moni_t;
-                    moni_t = new Thread(newmonitor);
+                    Thread moni_t = new Thread(newmonitor);
                     moni_t.SetApartmentState(ApartmentState.STA);  //将示例变为单线程模式
                     moni_t.Start();
                 }
@@ -412,9 +409,8 @@ namespace vmlook
             graphics_cpu = Graphics.FromHwnd(panel2.Handle);//新建一块画布
             graphics_ram = Graphics.FromHwnd(panel3.Handle);//新建一块画布
             RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");
-            string[] nameKeys;
             // The Run key is opened for reading only, which needs no administrator rights.
-            nameKeys = key.GetValueNames();
+            string[] nameKeys = key.GetValueNames();
             key.Close();
             foreach (string a in nameKeys)
             {
@@ -527,8 +523,7 @@ namespace vmlook
         {
             if (!File.Exists("bat\\" + str + ".bat"))
             {
-                DialogResult result = MessageBox.Show(str + ".bat 不存在！\n  是否手动创建?", "出现错误了!", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
-                if (result == DialogResult.OK)
+                if (MessageBox.Show(str + ".bat 不存在！\n  是否手动创建?", "出现错误了!", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk) == DialogResult.OK)
                 {
                     MessageBox.Show("手动添加功能现在不可以!\n        请重新安装！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -684,8 +679,7 @@ namespace vmlook
             // Worker threads marshal the call back onto the UI thread through Invoke.
             if (xx.InvokeRequired)//这时候是线程访问控件
             {
-                ThreadSafe showprogress = new ThreadSafe(Ck);
-                xx.Invoke(showprogress, new object[] { xx, cb }); //这样Ck（label xx, checkbox cb）就可以再次执行，但这时候是通过主线程执行的 
+                xx.Invoke(new ThreadSafe(Ck), new object[] { xx, cb }); //这样Ck（label xx, checkbox cb）就可以再次执行，但这时候是通过主线程执行的 
             }
             else
             {
@@ -752,7 +746,7 @@ namespace vmlook
         {
             // The versions are compared part by part as numbers, so "1.10" is newer than "1.9".
             string localver = Application.ProductVersion;
-            string ver = (GetTheLastVersion("http://updates.example/items/AutoUpdater.xml"));
+            string ver = GetTheLastVersion("http://updates.example/items/AutoUpdater.xml");
             // The error text doubles as a status code, so these strings must match the ones
             // GetTheLastVersion returns exactly.
             if (ver == "服务器连接失败，请确认网络连接后再试！")
@@ -817,12 +811,10 @@ namespace vmlook
         private string GetTheLastVersion(string Dir)
         {
             #region 读取Xml
-            string s = "";
-            string myUpdateSite = Dir;
             try
             {
                 WebClient MyWebClient = new WebClient();
-                Stream objStream = MyWebClient.OpenRead(myUpdateSite);
+                Stream objStream = MyWebClient.OpenRead(Dir);
                 XmlDocument xmlDoc = new XmlDocument();
                 // A null resolver stops the downloaded XML from fetching external entities or
                 // DTDs.
@@ -836,8 +828,7 @@ namespace vmlook
                     {
                         // This returns the first CanVerson element's Verson attribute. A missing
                         // attribute throws and is reported as a connection failure.
-                        s = xmlNodeChild.Attributes["Verson"].Value;
-                        return s;
+                        return xmlNodeChild.Attributes["Verson"].Value;
                     }
                 }
                 return "这服务器上未找到更新信息！请到官网上了解详细！";
@@ -1043,8 +1034,7 @@ namespace vmlook
                 {
                     key = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run");//再重建
                 }
-                string mypath = Application.ExecutablePath;
-                key.SetValue("Vm服务管理器", mypath);
+                key.SetValue("Vm服务管理器", Application.ExecutablePath);
             }
             if (key != null)
             {
@@ -1196,8 +1186,7 @@ namespace vmlook
 
         private void 打开高级监视aToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Thread moni_t;
-            moni_t = new Thread(newmonitor);
+            Thread moni_t = new Thread(newmonitor);
             moni_t.SetApartmentState(ApartmentState.STA);  //将示例变为单线程模式
             moni_t.Start();
         }
@@ -1211,8 +1200,7 @@ namespace vmlook
         private void bubbleButton3_Click(object sender, ClickEventArgs e)
         {
             
-            Thread moni_t;
-            moni_t = new Thread(newmonitor);
+            Thread moni_t = new Thread(newmonitor);
             moni_t.SetApartmentState(ApartmentState.STA);  //将示例变为单线程模式
             moni_t.Start();
         }
@@ -1442,11 +1430,9 @@ namespace vmlook
         {
             if (listView1.Items.Count == 0)
             {
-                DialogResult tempresult = MessageBox.Show("没有任何相关进程\n      是否想在高级监视器中查看", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                if(tempresult==DialogResult.OK)
+                if (MessageBox.Show("没有任何相关进程\n      是否想在高级监视器中查看", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
-                    Thread moni_t;
-                    moni_t = new Thread(newmonitor);
+                    Thread moni_t = new Thread(newmonitor);
                     moni_t.SetApartmentState(ApartmentState.STA);  //将示例变为单线程模式
                     moni_t.Start();
                 }
