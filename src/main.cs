@@ -132,7 +132,7 @@ namespace vmlook
         private float[] fa_r = new float[120];//记录120个实际值
         /// <summary>
         /// Default full scale for the memory graph, in bytes (4096 KB). The comboBox2 selection in
-        /// Form1_Load replaces it.
+        /// main_Load replaces it.
         /// </summary>
         private float myPhysical = 4096 * 1024;//基准物理内存总量
         private float myCpuload = 10;//基准cpu负载
@@ -335,12 +335,12 @@ namespace vmlook
             }
             return false;
         }
-        private void Form1_Load(object sender, System.EventArgs e)//窗体的加载事件
+        private void main_Load(object sender, System.EventArgs e)//窗体的加载事件
         {
             // 0x00020000 | 0x00000010 are the AnimateWindow center flag and activate flag. The
             // call runs before the settings load, so the first frame uses the designer appearance.
             AnimateWindow(Handle, 400, 0x00020000 | 0x00000010);//窗口从中心展开
-            // This disables the cross-thread check, so myThread2/Auto and AutoStart can touch
+            // This disables the cross-thread check, so SmartMode/Auto and AutoStart can touch
             // controls from worker threads. Ck still marshals by itself.
             Control.CheckForIllegalCrossThreadCalls = false;//检查用的
             try
@@ -429,10 +429,10 @@ namespace vmlook
             {
                 if (mi.IniReadValue("smartmode", "smart", Application.StartupPath + "\\seting.ini") == "0")
                 {
-                    Thread smart = new Thread(myThread2);
+                    Thread smart = new Thread(SmartMode);
                     smart.Start();
                     // ismi brackets the assignment so checkBox6_CheckedChanged does not start a
-                    // second myThread2 or rewrite the INI.
+                    // second SmartMode or rewrite the INI.
                     ismi = true;
                     checkBox6.Checked = true;
                     ismi = false;
@@ -742,7 +742,7 @@ namespace vmlook
             myClose = true;
             Application.Exit();
         }
-        public void myThread1()
+        public void CheckUpdate()
         {
             // The versions are compared part by part as numbers, so "1.10" is newer than "1.9".
             string localver = Application.ProductVersion;
@@ -784,7 +784,7 @@ namespace vmlook
         {
             if (!isupdating)
             {
-                Thread tempThread = new Thread(myThread1);
+                Thread tempThread = new Thread(CheckUpdate);
                 isupdating = true;
                 tempThread.Start();
             }
@@ -938,7 +938,7 @@ namespace vmlook
         /// This is wired to both Click and CheckedChanged, so one user click runs it twice with the
         /// same resulting state.
         /// </summary>
-        private void 不显示说明信息sToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 显示说明信息sToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (ismi == true) return;
             if (!this.显示说明信息sToolStripMenuItem.Checked)
@@ -1562,7 +1562,7 @@ namespace vmlook
             if (checkBox6.Checked == true)
             {
                 mi.IniWriteValue("smartmode", "smart", "0", Application.StartupPath + "\\seting.ini");
-                Thread smart = new Thread(myThread2);
+                Thread smart = new Thread(SmartMode);
                 smart.Start();
             }
             else
@@ -1574,7 +1574,7 @@ namespace vmlook
         /// Sets services to match whether "vmware" is running now, then keeps polling in Auto. aut
         /// records the state already applied, so Auto acts only on changes.
         /// </summary>
-        public void myThread2()
+        public void SmartMode()
         {
             bool ifvm = false;
             auPros = System.Diagnostics.Process.GetProcesses();
@@ -1927,8 +1927,8 @@ namespace vmlook
             this.显示说明信息sToolStripMenuItem.Name = "显示说明信息sToolStripMenuItem";
             this.显示说明信息sToolStripMenuItem.Size = new System.Drawing.Size(163, 22);
             this.显示说明信息sToolStripMenuItem.Text = "显示说明信息(&s)";
-            this.显示说明信息sToolStripMenuItem.CheckedChanged += new System.EventHandler(this.不显示说明信息sToolStripMenuItem_Click);
-            this.显示说明信息sToolStripMenuItem.Click += new System.EventHandler(this.不显示说明信息sToolStripMenuItem_Click);
+            this.显示说明信息sToolStripMenuItem.CheckedChanged += new System.EventHandler(this.显示说明信息sToolStripMenuItem_Click);
+            this.显示说明信息sToolStripMenuItem.Click += new System.EventHandler(this.显示说明信息sToolStripMenuItem_Click);
             // 
             // 传统外观cToolStripMenuItem
             // 
@@ -2883,7 +2883,7 @@ namespace vmlook
             this.Opacity = 0.8;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "VmLook";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.main_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.main_FormClosing);
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();

@@ -57,7 +57,7 @@ namespace vmlook.Tests
 
         /// <summary>
         /// Writes seting.ini (unless ini is null) and shows the main window as Application.Run
-        /// does, which runs Form1_Load. Mono's Show would run it again when Form1_Load recreates
+        /// does, which runs main_Load. Mono's Show would run it again when main_Load recreates
         /// the handle.
         /// </summary>
         public static main Start()
@@ -65,7 +65,7 @@ namespace vmlook.Tests
             return Start(Defaults);
         }
 
-        /// <summary>load, if given, runs after Form1_Load, within the window's Load.</summary>
+        /// <summary>load, if given, runs after main_Load, within the window's Load.</summary>
         public static main Start(string ini, EventHandler load = null)
         {
             Stop();
